@@ -1,0 +1,6 @@
+namespace GALREVAN.Framework.Logging.Client
+{
+    public partial class LoggingClient : ILoggingClient
+    {
+    }
+}
