@@ -6,10 +6,10 @@ namespace GALREVAN.Framework.Logging.Client
 {
     public interface ILoggingClient
     {
-        void TrackEvent(Guid applicationId, RequestUser actor, string message);
-        void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, string message);
-        void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, ActionEvent? action, string message);
-        void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, ActionEvent? action, string objectType, string message);
+        void TrackEvent(Guid applicationId, RequestUser actor, string message) => TrackEvent(applicationId, actor, null, message);
+        void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, string message) => TrackEvent(applicationId, actor, moduleName, null, message);
+        void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, ActionEvent? action, string message) => TrackEvent(applicationId, actor, moduleName, action, null, message);
+        void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, ActionEvent? action, string objectType, string message) => TrackEvent(applicationId, actor, moduleName, action, objectType, null, message);
         void TrackEvent(Guid applicationId, RequestUser actor, string moduleName, ActionEvent? action, string objectType, string objectId, string message);
     }
 }

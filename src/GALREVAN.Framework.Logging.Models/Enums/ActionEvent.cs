@@ -1,0 +1,10 @@
+namespace GALREVAN.Framework.Logging.Models.Enums
+{
+    public enum ActionEvent
+    {
+        Create,
+        Read,
+        Update,
+        Delete
+    }
+}
